@@ -1,0 +1,5 @@
+package com.galsazo.events;
+
+public interface EventCallback {
+    void pass(Event e);
+}
