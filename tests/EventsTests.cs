@@ -1,21 +1,8 @@
-using System.Collections.Generic;
 using Com.Galsazo.Events;
 using Xunit;
 
 namespace OneReward.Tests
 {
-	// An app's listener: a C# class implementing the bound Java interface.
-	class Listener : Java.Lang.Object, IEventCallback
-	{
-		public readonly List<Event> Events = new List<Event> ();
-
-		public void Pass (Event e)
-		{
-			lock (Events)
-				Events.Add (e);
-		}
-	}
-
 	class FailingListener : Java.Lang.Object, IEventCallback
 	{
 		public void Pass (Event e) => throw new System.InvalidOperationException ("listener failed on " + e.Type);

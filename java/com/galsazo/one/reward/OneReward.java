@@ -1,0 +1,259 @@
+package com.galsazo.one.reward;
+
+import com.galsazo.events.Event;
+import com.galsazo.events.EventDispatcher;
+import com.galsazo.one.reward.models.IAppRewardsModel;
+import com.galsazo.one.reward.models.IExchangeRateModel;
+import com.galsazo.one.reward.models.IOneRewardResponseModel;
+import com.galsazo.one.reward.models.OneRewardResponseModel;
+import com.galsazo.one.reward.models.TotalRewardsResponseModel;
+import java.io.ByteArrayOutputStream;
+import java.io.IOException;
+import java.io.InputStream;
+import java.net.HttpURLConnection;
+import java.net.URL;
+import java.net.URLEncoder;
+import java.nio.charset.StandardCharsets;
+import java.util.concurrent.ExecutorService;
+import java.util.concurrent.Executors;
+import org.json.JSONException;
+import org.json.JSONObject;
+
+/**
+ * The client of the OneReward backend. Network work runs on a background thread; results and errors arrive as
+ * events on this dispatcher.
+ */
+public class OneReward extends EventDispatcher {
+    public static final String VERSION = "1.0.0";
+    /** VERSION as a number, for the popup. */
+    public static final int SDK_VERSION = 100;
+    /** This client's id, for the popup. */
+    public static final int SDK_ID = 1;
+
+    public static final String ONE_REWARD_DATA_RETRIEVED = "oneRewardDataRetrieved";
+    public static final String TOTAL_REWARDS_DATA_RETRIEVED = "totalRewardsDataRetrieved";
+    public static final String STATUS_CHANGED = "statusChanged";
+    public static final String POPUP_OPENED = "popupOpened";
+    public static final String POPUP_CLOSED = "popupClosed";
+    public static final String ERROR = "error";
+
+    public boolean autoRetrieveTotalRewardsOnInit = true;
+    public float margins = 0;
+
+    private final ExecutorService worker = Executors.newSingleThreadExecutor(r -> {
+        Thread thread = new Thread(r, "OneReward");
+        thread.setDaemon(true);
+        return thread;
+    });
+
+    private volatile String oneRewardUrl;
+    private volatile String appKey;
+    private volatile String userId;
+    private volatile String sessionId;
+    private volatile String currency;
+    private volatile String platform;
+    private volatile String lang;
+    private volatile boolean isReady;
+    private volatile int statusId;
+    private volatile int originalStatusId;
+    private volatile long serverClientTimeDiff;
+    private volatile OneRewardResponseModel oneRewardResponseData;
+    private volatile TotalRewardsResponseModel totalRewardsResponseData;
+
+    public void init(String oneRewardUrl, String appKey, String userId, String sessionId, String currency, String platform, String lang) {
+        if (isEmpty(oneRewardUrl) || isEmpty(appKey) || isEmpty(userId)) {
+            dispatchError(Event.ERROR_INVALID_PARAMETERS);
+            return;
+        }
+        this.oneRewardUrl = oneRewardUrl;
+        this.appKey = appKey;
+        this.userId = userId;
+        this.sessionId = sessionId;
+        this.currency = currency;
+        this.platform = platform;
+        this.lang = lang;
+        retrieveOneRewardData();
+    }
+
+    public void retrieveOneRewardData() {
+        if (oneRewardUrl == null) {
+            dispatchError(Event.ERROR_NOT_READY);
+            return;
+        }
+        worker.execute(this::loadOneRewardData);
+    }
+
+    public void retrieveTotalRewardsData() {
+        if (oneRewardUrl == null) {
+            dispatchError(Event.ERROR_NOT_READY);
+            return;
+        }
+        worker.execute(this::loadTotalRewardsData);
+    }
+
+    /** On the worker thread; false after an error event. */
+    private boolean loadOneRewardData() {
+        try {
+            JSONObject json = new JSONObject(get("/onereward?" + query("appKey", appKey, "userId", userId, "sessionId", sessionId,
+                    "currency", currency, "platform", platform, "lang", lang)));
+            OneRewardResponseModel model = new OneRewardResponseModel(json, System.currentTimeMillis());
+            oneRewardResponseData = model;
+            statusId = model.getStatusId();
+            serverClientTimeDiff = model.getServerClientTimeDiff();
+            boolean first = !isReady;
+            if (first) {
+                originalStatusId = statusId;
+                isReady = true;
+            }
+            dispatchEvent(new Event(ONE_REWARD_DATA_RETRIEVED, model));
+            if (first && autoRetrieveTotalRewardsOnInit)
+                loadTotalRewardsData();
+            return true;
+        } catch (IOException e) {
+            dispatchError(Event.ERROR_NETWORK);
+        } catch (JSONException e) {
+            dispatchError(Event.ERROR_INVALID_RESPONSE);
+        }
+        return false;
+    }
+
+    private void loadTotalRewardsData() {
+        try {
+            JSONObject json = new JSONObject(get("/totalrewards?" + query("appKey", appKey, "userId", userId)));
+            totalRewardsResponseData = new TotalRewardsResponseModel(json);
+            dispatchEvent(new Event(TOTAL_REWARDS_DATA_RETRIEVED, totalRewardsResponseData));
+        } catch (IOException e) {
+            dispatchError(Event.ERROR_NETWORK);
+        } catch (JSONException e) {
+            dispatchError(Event.ERROR_INVALID_RESPONSE);
+        }
+    }
+
+    private String get(String pathAndQuery) throws IOException {
+        HttpURLConnection connection = (HttpURLConnection) new URL(oneRewardUrl + pathAndQuery).openConnection();
+        try {
+            return readBody(connection);
+        } finally {
+            connection.disconnect();
+        }
+    }
+
+    /** The body of a 2xx answer; an IOException for any other. */
+    static String readBody(HttpURLConnection connection) throws IOException {
+        int code = connection.getResponseCode();
+        if (code < 200 || code > 299)
+            throw new IOException("HTTP " + code);
+        try (InputStream in = connection.getInputStream()) {
+            ByteArrayOutputStream out = new ByteArrayOutputStream();
+            in.transferTo(out);
+            return out.toString(StandardCharsets.UTF_8);
+        }
+    }
+
+    private static String query(String... namesAndValues) {
+        StringBuilder query = new StringBuilder();
+        for (int i = 0; i < namesAndValues.length; i += 2) {
+            if (i > 0)
+                query.append('&');
+            String value = namesAndValues[i + 1] == null ? "" : namesAndValues[i + 1];
+            query.append(namesAndValues[i]).append('=').append(URLEncoder.encode(value, StandardCharsets.UTF_8));
+        }
+        return query.toString();
+    }
+
+    private static boolean isEmpty(String s) {
+        return s == null || s.isEmpty();
+    }
+
+    private void dispatchError(int errorCode) {
+        dispatchEvent(new Event(ERROR, null).addError(errorCode));
+    }
+
+    public String getOneRewardUrl() {
+        return oneRewardUrl;
+    }
+
+    public String getAppKey() {
+        return appKey;
+    }
+
+    public String getUserId() {
+        return userId;
+    }
+
+    public String getSessionId() {
+        return sessionId;
+    }
+
+    public String getCurrency() {
+        return currency;
+    }
+
+    public String getPlatform() {
+        return platform;
+    }
+
+    public String getLang() {
+        return lang;
+    }
+
+    public boolean getIsReady() {
+        return isReady;
+    }
+
+    public String getVersion() {
+        return VERSION;
+    }
+
+    public int getStatusId() {
+        return statusId;
+    }
+
+    public int getOriginalStatusId() {
+        return originalStatusId;
+    }
+
+    public long getServerClientTimeDiff() {
+        return serverClientTimeDiff;
+    }
+
+    public long getCurrentTimestampOnServer() {
+        return System.currentTimeMillis() + serverClientTimeDiff;
+    }
+
+    public IOneRewardResponseModel getOneRewardResponseData() {
+        return oneRewardResponseData;
+    }
+
+    public TotalRewardsResponseModel getTotalRewardsResponseData() {
+        return totalRewardsResponseData;
+    }
+
+    public IExchangeRateModel getExchangeRate() {
+        return oneRewardResponseData == null ? null : oneRewardResponseData.getExchangeRate();
+    }
+
+    public IAppRewardsModel getAppRewards() {
+        return oneRewardResponseData == null ? null : oneRewardResponseData.getAppRewards();
+    }
+
+    public long getExpiration() {
+        return oneRewardResponseData == null ? 0 : oneRewardResponseData.getExchangeRate().getExpiration();
+    }
+
+    public float getRewardCreditsPromotionMultiplierSum() {
+        return oneRewardResponseData == null ? 0 : oneRewardResponseData.getRewardCreditsPromotionMultiplierSum();
+    }
+
+    public float getStatusPointsPromotionMultiplierSum() {
+        return oneRewardResponseData == null ? 0 : oneRewardResponseData.getStatusPointsPromotionMultiplierSum();
+    }
+
+    public boolean getStatusBoostActive() {
+        return oneRewardResponseData != null && oneRewardResponseData.getStatusBoostActive();
+    }
+
+    public int getStatusBoostFactorSum() {
+        return oneRewardResponseData == null ? 0 : oneRewardResponseData.getStatusBoostFactorSum();
+    }
+}

@@ -1,0 +1,5 @@
+package com.galsazo.one.reward.models;
+
+public interface IOneRewardResponseModel {
+    IOneRewardConfigModel getConfig();
+}

@@ -1,0 +1,150 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Galsazo.One.Reward.Models
+{
+	/// <summary>
+	/// Invoker used when a Java object implementing IExchangeRateModel reaches managed code without a managed
+	/// peer.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/galsazo/one/reward/models/IExchangeRateModel", DoNotGenerateAcw=true)]
+	internal class IExchangeRateModelInvoker : global::Java.Lang.Object, IExchangeRateModel {
+
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/galsazo/one/reward/models/IExchangeRateModel", typeof (IExchangeRateModelInvoker));
+
+		/// <summary>
+		/// Per-instance global reference to the object's own runtime class, so the getters are looked
+		/// up on the actual implementation.
+		/// </summary>
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.galsazo.one.reward.models.IExchangeRateModel"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IExchangeRateModelInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		IntPtr id_getRewardCreditsForAmount_F;
+		public unsafe int GetRewardCreditsForAmount (float p0)
+		{
+			if (id_getRewardCreditsForAmount_F == IntPtr.Zero)
+				id_getRewardCreditsForAmount_F = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(F)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCreditsForAmount_F, __args);
+		}
+
+		IntPtr id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_;
+		public unsafe int GetRewardCreditsForAmount (float p0, global::Com.Galsazo.One.Reward.Models.BoolWrapper p1)
+		{
+			if (id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_ == IntPtr.Zero)
+				id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_ = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(FLcom/galsazo/one/reward/models/BoolWrapper;)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			var __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_, __args);
+			GC.KeepAlive (p1);
+			return __ret;
+		}
+
+		IntPtr id_getStatusPointsForAmount_F;
+		public unsafe int GetStatusPointsForAmount (float p0)
+		{
+			if (id_getStatusPointsForAmount_F == IntPtr.Zero)
+				id_getStatusPointsForAmount_F = JNIEnv.GetMethodID (class_ref, "getStatusPointsForAmount", "(F)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getStatusPointsForAmount_F, __args);
+		}
+
+		IntPtr id_getCurrency;
+		public unsafe string Currency {
+			get {
+				if (id_getCurrency == IntPtr.Zero)
+					id_getCurrency = JNIEnv.GetMethodID (class_ref, "getCurrency", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurrency), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getExpiration;
+		public unsafe long Expiration {
+			get {
+				if (id_getExpiration == IntPtr.Zero)
+					id_getExpiration = JNIEnv.GetMethodID (class_ref, "getExpiration", "()J");
+				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getExpiration);
+			}
+		}
+
+		IntPtr id_isExchangeRateExpired;
+		public unsafe bool IsExchangeRateExpired {
+			get {
+				if (id_isExchangeRateExpired == IntPtr.Zero)
+					id_isExchangeRateExpired = JNIEnv.GetMethodID (class_ref, "isExchangeRateExpired", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExchangeRateExpired);
+			}
+		}
+
+		IntPtr id_isExpired;
+		public unsafe bool IsExpired {
+			get {
+				if (id_isExpired == IntPtr.Zero)
+					id_isExpired = JNIEnv.GetMethodID (class_ref, "isExpired", "()Z");
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExpired);
+			}
+		}
+
+		IntPtr id_getRewardCredits;
+		public unsafe global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel RewardCredits {
+			get {
+				if (id_getRewardCredits == IntPtr.Zero)
+					id_getRewardCredits = JNIEnv.GetMethodID (class_ref, "getRewardCredits", "()Lcom/galsazo/one/reward/models/IBonusMultiplierModel;");
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCredits), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getStatusPoints;
+		public unsafe global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel StatusPoints {
+			get {
+				if (id_getStatusPoints == IntPtr.Zero)
+					id_getStatusPoints = JNIEnv.GetMethodID (class_ref, "getStatusPoints", "()Lcom/galsazo/one/reward/models/IBonusMultiplierModel;");
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStatusPoints), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}
