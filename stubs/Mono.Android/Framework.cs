@@ -39,6 +39,18 @@ namespace Org.Json
 
 		public JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		public unsafe JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_json = JNIEnv.NewString (json);
+			try {
+				var args = stackalloc JniArgumentValue [1];
+				args [0] = new JniArgumentValue (native_json);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), args).Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
+
 		public override JniPeerMembers JniPeerMembers => _members;
 	}
 }

@@ -4,12 +4,14 @@ import com.galsazo.events.Event;
 import com.galsazo.events.EventDispatcher;
 import com.galsazo.one.reward.models.IAppRewardsModel;
 import com.galsazo.one.reward.models.IExchangeRateModel;
+import com.galsazo.one.reward.models.IOneRewardConfigModel;
 import com.galsazo.one.reward.models.IOneRewardResponseModel;
 import com.galsazo.one.reward.models.OneRewardResponseModel;
 import com.galsazo.one.reward.models.TotalRewardsResponseModel;
 import java.io.ByteArrayOutputStream;
 import java.io.IOException;
 import java.io.InputStream;
+import java.io.OutputStream;
 import java.net.HttpURLConnection;
 import java.net.URL;
 import java.net.URLEncoder;
@@ -89,6 +91,77 @@ public class OneReward extends EventDispatcher {
             return;
         }
         worker.execute(this::loadTotalRewardsData);
+    }
+
+    /**
+     * Re-retrieves the data up to config.statusChangeRetryCount times, config.retryBackoff ms apart, until the
+     * status differs from the one before the call.
+     */
+    public void checkForStatusChange() {
+        if (!isReady) {
+            dispatchError(Event.ERROR_NOT_READY);
+            return;
+        }
+        int before = statusId;
+        IOneRewardConfigModel config = oneRewardResponseData.getConfig();
+        worker.execute(() -> {
+            for (int i = 0; i < config.getStatusChangeRetryCount(); i++) {
+                if (i > 0 && !sleep(config.getRetryBackoff()))
+                    return;
+                if (!loadOneRewardData())
+                    return;
+                if (statusId != before) {
+                    dispatchEvent(new Event(STATUS_CHANGED, null));
+                    return;
+                }
+            }
+        });
+    }
+
+    /** Posts an event to config.trUrl. */
+    public void logDW(String name, JSONObject extraParams) {
+        if (!isReady) {
+            dispatchError(Event.ERROR_NOT_READY);
+            return;
+        }
+        if (isEmpty(name)) {
+            dispatchError(Event.ERROR_INVALID_PARAMETERS);
+            return;
+        }
+        IOneRewardConfigModel config = oneRewardResponseData.getConfig();
+        worker.execute(() -> {
+            try {
+                JSONObject body = new JSONObject()
+                        .put("name", name).put("appKey", appKey).put("userId", userId).put("sessionId", sessionId)
+                        .put("platform", platform).put("lang", lang).put("version", config.getTrVersion())
+                        .put("timestamp", getCurrentTimestampOnServer()).put("params", extraParams);
+                HttpURLConnection connection = (HttpURLConnection) new URL(config.getTrUrl()).openConnection();
+                try {
+                    connection.setRequestMethod("POST");
+                    connection.setDoOutput(true);
+                    connection.setRequestProperty("Content-Type", "application/json");
+                    connection.setRequestProperty("X-Api-Key", config.getTrApiKey());
+                    try (OutputStream out = connection.getOutputStream()) {
+                        out.write(body.toString().getBytes(StandardCharsets.UTF_8));
+                    }
+                    readBody(connection);
+                } finally {
+                    connection.disconnect();
+                }
+            } catch (IOException | JSONException e) {
+                dispatchError(Event.ERROR_NETWORK);
+            }
+        });
+    }
+
+    private static boolean sleep(int millis) {
+        try {
+            Thread.sleep(millis);
+            return true;
+        } catch (InterruptedException e) {
+            Thread.currentThread().interrupt();
+            return false;
+        }
     }
 
     /** On the worker thread; false after an error event. */
