@@ -13,7 +13,38 @@ namespace Android.OS
 
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		public unsafe Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		public override JniPeerMembers JniPeerMembers => _members;
+
+		public unsafe void PutString (string key, string value)
+		{
+			IntPtr native_key = JNIEnv.NewString (key), native_value = JNIEnv.NewString (value);
+			try {
+				var args = stackalloc JniArgumentValue [2];
+				args [0] = new JniArgumentValue (native_key);
+				args [1] = new JniArgumentValue (native_value);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("putString.(Ljava/lang/String;Ljava/lang/String;)V", this, args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
+
+		public unsafe string GetString (string key)
+		{
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				var args = stackalloc JniArgumentValue [1];
+				args [0] = new JniArgumentValue (native_key);
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getString.(Ljava/lang/String;)Ljava/lang/String;", this, args).Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
 	}
 }
 
@@ -25,6 +56,11 @@ namespace Android.App
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
 
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 
 		public override JniPeerMembers JniPeerMembers => _members;
 	}

@@ -1,5 +1,7 @@
 package com.galsazo.one.reward;
 
+import android.app.Activity;
+import android.content.Intent;
 import com.galsazo.events.Event;
 import com.galsazo.events.EventDispatcher;
 import com.galsazo.one.reward.models.IAppRewardsModel;
@@ -8,6 +10,8 @@ import com.galsazo.one.reward.models.IOneRewardConfigModel;
 import com.galsazo.one.reward.models.IOneRewardResponseModel;
 import com.galsazo.one.reward.models.OneRewardResponseModel;
 import com.galsazo.one.reward.models.TotalRewardsResponseModel;
+import com.galsazo.one.reward.popup.PopupActivity;
+import com.galsazo.one.reward.popup.PopupConfig;
 import java.io.ByteArrayOutputStream;
 import java.io.IOException;
 import java.io.InputStream;
@@ -152,6 +156,29 @@ public class OneReward extends EventDispatcher {
                 dispatchError(Event.ERROR_NETWORK);
             }
         });
+    }
+
+    /** Starts the popup on the session's widget from the parent activity. */
+    public void openPopup(Activity parentActivity, String deeplink) {
+        if (!isReady) {
+            dispatchError(Event.ERROR_NOT_READY);
+            return;
+        }
+        if (parentActivity == null) {
+            dispatchError(Event.ERROR_INVALID_PARAMETERS);
+            return;
+        }
+        PopupConfig config = new PopupConfig(margins, oneRewardResponseData.getConfig().getCdnWebsiteUrl(), oneRewardUrl, appKey,
+                userId, sessionId, currency, platform, deeplink, SDK_VERSION, statusId, SDK_ID, lang);
+        Intent intent = new Intent(parentActivity, PopupActivity.class);
+        intent.putExtras(config.toBundle());
+        parentActivity.startActivity(intent);
+        dispatchEvent(new Event(POPUP_OPENED, config));
+    }
+
+    public void closePopup() {
+        if (PopupActivity.finishOpenPopup())
+            dispatchEvent(new Event(POPUP_CLOSED, null));
     }
 
     private static boolean sleep(int millis) {
