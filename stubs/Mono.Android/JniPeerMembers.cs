@@ -19,11 +19,9 @@ namespace Java.Interop
 		[FieldOffset (0)] IntPtr l;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] float f;
-		[FieldOffset (0)] byte z;
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
-		public JniArgumentValue (bool value) : this () { z = value ? (byte) 1 : (byte) 0; }
 	}
 
 	public sealed class JniPeerType

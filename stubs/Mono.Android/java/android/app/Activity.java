@@ -9,7 +9,6 @@ import android.view.View;
 
 public class Activity extends Context {
     private Intent intent;
-    private View contentView;
     private boolean finishing;
 
     public Activity() {
@@ -33,7 +32,6 @@ public class Activity extends Context {
     }
 
     public void setContentView(View view) {
-        contentView = view;
     }
 
     public void finish() {
