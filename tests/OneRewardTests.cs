@@ -52,6 +52,8 @@ namespace OneReward.Tests
 			Assert.Null (rate.RewardCredits.GetBaseRateForPrice (0.5f));
 			Assert.Equal (12f, rate.RewardCredits.GetBaseRateForPrice (10f).FloatValue ());
 			Assert.Equal (0, rate.RewardCredits.GetValueForPrice (0.5f));
+			// 65.2 x rate 15 x bonus 1.5 = 1467 exactly, though the floats multiplied give 1466.99...
+			Assert.Equal (1467, rate.RewardCredits.GetValueForPrice (65.2f));
 
 			// 5 x rate 10 x bonus 1.5 = 75, under the cap of 500
 			var capped = new BoolWrapper ();

@@ -1,5 +1,7 @@
 package com.galsazo.one.reward.models;
 
+import java.math.BigDecimal;
+import java.math.RoundingMode;
 import java.util.ArrayList;
 import java.util.Comparator;
 import org.json.JSONArray;
@@ -36,8 +38,10 @@ public class BonusMultiplierModel extends BaseResponseModel implements IBonusMul
         return rate;
     }
 
+    /** floor(price x base rate x bonus multiplier), multiplied as the decimals they stand for, not as floats. */
     public int getValueForPrice(float price) {
         Float rate = getBaseRateForPrice(price);
-        return rate == null ? 0 : (int) Math.floor(price * rate * bonusMultiplier);
+        return rate == null ? 0 : (int) new BigDecimal(Float.toString(price)).multiply(new BigDecimal(rate.toString()))
+                .multiply(new BigDecimal(Float.toString(bonusMultiplier))).setScale(0, RoundingMode.FLOOR).doubleValue();
     }
 }
