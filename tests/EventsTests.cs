@@ -8,6 +8,14 @@ namespace OneReward.Tests
 		public void Pass (Event e) => throw new System.InvalidOperationException ("listener failed on " + e.Type);
 	}
 
+	// Calls a method on a null reference: a memory fault that the .NET runtime turns into a NullReferenceException.
+	class NullDereferencingListener : Java.Lang.Object, IEventCallback
+	{
+		Event last;
+
+		public void Pass (Event e) => last.AddError (e.ErrorCode);
+	}
+
 	public class EventsTests
 	{
 		[Fact]
@@ -40,6 +48,10 @@ namespace OneReward.Tests
 			var thrown = Assert.Throws<Java.Lang.Throwable> (() => dispatcher.DispatchEvent (new Event ("a", null)));
 			Assert.Contains ("java.lang.RuntimeException", thrown.Message);
 			Assert.Contains ("listener failed on a", thrown.Message);
+
+			dispatcher.AddEventListener ("b", new NullDereferencingListener ());
+			var fault = Assert.Throws<Java.Lang.Throwable> (() => dispatcher.DispatchEvent (new Event ("b", null)));
+			Assert.Contains ("System.NullReferenceException", fault.Message);
 		}
 
 		[Fact]

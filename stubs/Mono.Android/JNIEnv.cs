@@ -124,7 +124,22 @@ namespace Android.Runtime
 				throw new InvalidOperationException ("JNI_CreateJavaVM failed: " + rc);
 			vm = v;
 			env = e;
+			RunSegvHandlerOnAltStack ();
 			RegisterProxyNatives ();
+		}
+
+		[DllImport ("libc.so.6")]
+		static extern int sigaction (int signal, byte* action, byte* oldAction);
+
+		// The JVM's SIGSEGV handler hands the faults it doesn't own (a managed null dereference) on to the .NET
+		// runtime's handler, which must run on the thread's alternate signal stack or it smashes the stack.
+		static void RunSegvHandlerOnAltStack ()
+		{
+			const int SIGSEGV = 11, SA_ONSTACK = 0x08000000;
+			byte* action = stackalloc byte [256];
+			sigaction (SIGSEGV, null, action);
+			*(int*) (action + IntPtr.Size + 128) |= SA_ONSTACK; // sa_flags, after sa_handler and the 128-byte sa_mask
+			sigaction (SIGSEGV, action, null);
 		}
 
 		// JAVA_HOME if set, else the real path of `java` on PATH: <jdk>/bin/java -> <jdk>/lib/server/libjvm.so.
