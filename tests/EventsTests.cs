@@ -11,7 +11,7 @@ namespace OneReward.Tests
 	// Calls a method on a null reference: a memory fault that the .NET runtime turns into a NullReferenceException.
 	class NullDereferencingListener : Java.Lang.Object, IEventCallback
 	{
-		Event last;
+		Event last = null;
 
 		public void Pass (Event e) => last.AddError (e.ErrorCode);
 	}
