@@ -4,6 +4,64 @@ using Java.Interop;
 
 namespace Com.Galsazo.One.Reward.Models
 {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']"
+	[global::Android.Runtime.Register ("com/galsazo/one/reward/models/IExchangeRateModel", "", "Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker")]
+	public interface IExchangeRateModel : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getRewardCreditsForAmount' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
+		[global::Android.Runtime.Register ("getRewardCreditsForAmount", "(F)I", "GetGetRewardCreditsForAmount_FHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+		int GetRewardCreditsForAmount (float p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getRewardCreditsForAmount' and count(parameter)=2 and parameter[1][@type='java.lang.Float'] and parameter[2][@type='com.galsazo.one.reward.models.BoolWrapper']]"
+		[global::Android.Runtime.Register ("getRewardCreditsForAmount", "(FLcom/galsazo/one/reward/models/BoolWrapper;)I", "GetGetRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_Handler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+		int GetRewardCreditsForAmount (float p0, global::Com.Galsazo.One.Reward.Models.BoolWrapper p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getStatusPointsForAmount' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
+		[global::Android.Runtime.Register ("getStatusPointsForAmount", "(F)I", "GetGetStatusPointsForAmount_FHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+		int GetStatusPointsForAmount (float p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getCurrency' and count(parameter)=0]"
+		string Currency {
+			// Strings from Java may be null; the binding does not replace null with a default.
+			[global::Android.Runtime.Register ("getCurrency", "()Ljava/lang/String;", "GetGetCurrencyHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getExpiration' and count(parameter)=0]"
+		long Expiration {
+			// Raw Java long; its unit and epoch are set by the Java side.
+			[global::Android.Runtime.Register ("getExpiration", "()J", "GetGetExpirationHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='isExchangeRateExpired' and count(parameter)=0]"
+		bool IsExchangeRateExpired {
+			[global::Android.Runtime.Register ("isExchangeRateExpired", "()Z", "GetIsExchangeRateExpiredHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='isExpired' and count(parameter)=0]"
+		bool IsExpired {
+			[global::Android.Runtime.Register ("isExpired", "()Z", "GetIsExpiredHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getRewardCredits' and count(parameter)=0]"
+		global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel RewardCredits {
+			// Both RewardCredits and StatusPoints return the same IBonusMultiplierModel type, one
+			// instance per kind of points.
+			[global::Android.Runtime.Register ("getRewardCredits", "()Lcom/galsazo/one/reward/models/IBonusMultiplierModel;", "GetGetRewardCreditsHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getStatusPoints' and count(parameter)=0]"
+		global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel StatusPoints {
+			[global::Android.Runtime.Register ("getStatusPoints", "()Lcom/galsazo/one/reward/models/IBonusMultiplierModel;", "GetGetStatusPointsHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+	}
+
 	/// <summary>
 	/// Invoker used when a Java object implementing IExchangeRateModel reaches managed code without a managed
 	/// peer.

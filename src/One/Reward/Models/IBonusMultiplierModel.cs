@@ -4,6 +4,36 @@ using Java.Interop;
 
 namespace Com.Galsazo.One.Reward.Models
 {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']"
+	[global::Android.Runtime.Register ("com/galsazo/one/reward/models/IBonusMultiplierModel", "", "Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker")]
+	public interface IBonusMultiplierModel : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getBaseRateForPrice' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
+		[global::Android.Runtime.Register ("getBaseRateForPrice", "(F)Ljava/lang/Float;", "GetGetBaseRateForPrice_FHandler:Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker, OneReward.Android.Bindings")]
+		global::Java.Lang.Float GetBaseRateForPrice (float p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getValueForPrice' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
+		[global::Android.Runtime.Register ("getValueForPrice", "(F)I", "GetGetValueForPrice_FHandler:Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker, OneReward.Android.Bindings")]
+		int GetValueForPrice (float p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getBonusMultiplier' and count(parameter)=0]"
+		float BonusMultiplier {
+			// Read through the IBonusMultiplierModelInvoker handlers named in these attributes
+			// when the object is implemented in Java.
+			[global::Android.Runtime.Register ("getBonusMultiplier", "()F", "GetGetBonusMultiplierHandler:Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getRates' and count(parameter)=0]"
+		global::System.Collections.Generic.IList<global::Com.Galsazo.One.Reward.Models.IPricePointModel> Rates {
+			// Java declares an ArrayList here; it is exposed as IList of wrapped IPricePointModel
+			// items.
+			[global::Android.Runtime.Register ("getRates", "()Ljava/util/ArrayList;", "GetGetRatesHandler:Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+	}
+
 	/// <summary>
 	/// Invoker used when a Java object implementing IBonusMultiplierModel reaches managed code without a managed
 	/// peer.

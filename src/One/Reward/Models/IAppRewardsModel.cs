@@ -4,6 +4,25 @@ using Java.Interop;
 
 namespace Com.Galsazo.One.Reward.Models
 {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IAppRewardsModel']"
+	[global::Android.Runtime.Register ("com/galsazo/one/reward/models/IAppRewardsModel", "", "Com.Galsazo.One.Reward.Models.IAppRewardsModelInvoker")]
+	public interface IAppRewardsModel : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IAppRewardsModel']/method[@name='getLevelUpStatusPoints' and count(parameter)=0]"
+		long LevelUpStatusPoints {
+			// Java long maps to C# long, so the full 64-bit range comes through.
+			[global::Android.Runtime.Register ("getLevelUpStatusPoints", "()J", "GetGetLevelUpStatusPointsHandler:Com.Galsazo.One.Reward.Models.IAppRewardsModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IAppRewardsModel']/method[@name='getStatusPointsPerLevelUp' and count(parameter)=0]"
+		long StatusPointsPerLevelUp {
+			[global::Android.Runtime.Register ("getStatusPointsPerLevelUp", "()J", "GetGetStatusPointsPerLevelUpHandler:Com.Galsazo.One.Reward.Models.IAppRewardsModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+	}
+
 	/// <summary>
 	/// Invoker used when a Java object implementing IAppRewardsModel reaches managed code without a managed
 	/// peer.

@@ -4,6 +4,69 @@ using Java.Interop;
 
 namespace Com.Galsazo.One.Reward.Models
 {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']"
+	[global::Android.Runtime.Register ("com/galsazo/one/reward/models/IOneRewardConfigModel", "", "Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker")]
+	public interface IOneRewardConfigModel : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getCdnWebsiteUrl' and count(parameter)=0]"
+		string CdnWebsiteUrl {
+			[global::Android.Runtime.Register ("getCdnWebsiteUrl", "()Ljava/lang/String;", "GetGetCdnWebsiteUrlHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getNewUserStatusPoints' and count(parameter)=0]"
+		int NewUserStatusPoints {
+			[global::Android.Runtime.Register ("getNewUserStatusPoints", "()I", "GetGetNewUserStatusPointsHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getRetryBackoff' and count(parameter)=0]"
+		int RetryBackoff {
+			[global::Android.Runtime.Register ("getRetryBackoff", "()I", "GetGetRetryBackoffHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getRewardCreditsCap' and count(parameter)=0]"
+		int RewardCreditsCap {
+			[global::Android.Runtime.Register ("getRewardCreditsCap", "()I", "GetGetRewardCreditsCapHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getStatusChangeRetryCount' and count(parameter)=0]"
+		int StatusChangeRetryCount {
+			[global::Android.Runtime.Register ("getStatusChangeRetryCount", "()I", "GetGetStatusChangeRetryCountHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getStatuses' and count(parameter)=0]"
+		global::System.Collections.Generic.IList<global::Com.Galsazo.One.Reward.Models.IStatusBracketModel> Statuses {
+			// Java declares List here, unlike the ArrayList of Rates; both arrive as IList.
+			[global::Android.Runtime.Register ("getStatuses", "()Ljava/util/List;", "GetGetStatusesHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getTrApiKey' and count(parameter)=0]"
+		string TrApiKey {
+			// Holds configuration text supplied by the Java side; the binding only passes it
+			// through.
+			[global::Android.Runtime.Register ("getTrApiKey", "()Ljava/lang/String;", "GetGetTrApiKeyHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getTrUrl' and count(parameter)=0]"
+		string TrUrl {
+			[global::Android.Runtime.Register ("getTrUrl", "()Ljava/lang/String;", "GetGetTrUrlHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IOneRewardConfigModel']/method[@name='getTrVersion' and count(parameter)=0]"
+		string TrVersion {
+			[global::Android.Runtime.Register ("getTrVersion", "()Ljava/lang/String;", "GetGetTrVersionHandler:Com.Galsazo.One.Reward.Models.IOneRewardConfigModelInvoker, OneReward.Android.Bindings")]
+			get;
+		}
+
+	}
+
 	/// <summary>
 	/// Invoker used when a Java object implementing IOneRewardConfigModel reaches managed code without a managed
 	/// peer.
