@@ -63,7 +63,7 @@ namespace Com.Galsazo.Events
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_type);
 				// A null data argument is passed to Java as a null reference rather than failing.
-				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Object;)V", this.GetType (), __args);
 				// The local reference returned by StartCreateInstance is handed over to this
 				// wrapper, so it must not be deleted here.
@@ -92,7 +92,7 @@ namespace Com.Galsazo.Events
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_type);
-				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
 				// errorCode is passed as a plain Java int, so no reference needs releasing for it.
 				__args [2] = new JniArgumentValue (errorCode);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Object;I)V", this.GetType (), __args);
@@ -159,8 +159,7 @@ namespace Com.Galsazo.Events
 			[Register ("getErrorCode", "()I", "GetGetErrorCodeHandler")]
 			get {
 				const string __id = "getErrorCode.()I";
-				int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 

@@ -118,7 +118,7 @@ namespace Com.Galsazo.Events
 		{
 			const string __id = "dispatchEvent.(Lcom/galsazo/events/Event;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			// Keeps e alive across the Java call, whose argument holds only e's handle.
 			GC.KeepAlive (e);

@@ -112,8 +112,8 @@ namespace Com.Galsazo.Events
 				id_pass_Lcom_galsazo_events_Event_ = JNIEnv.GetMethodID (class_ref, "pass", "(Lcom/galsazo/events/Event;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null event is sent to Java as a null reference.
-			__args [0] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_pass_Lcom_galsazo_events_Event_, __args);
+			__args [0] = new JValue (e == null ? IntPtr.Zero : e.Handle);
+			JNIEnv.CallVoidMethod  (Handle, id_pass_Lcom_galsazo_events_Event_, __args);
 		}
 
 	}

@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
@@ -22,8 +21,7 @@ namespace Com.Galsazo.One.Reward
 				// Reads the Java field directly through JNI, not through a getter. The ".Z" suffix
 				// in the id is the JNI type code for boolean and must match the field's declared
 				// Java type.
-				var __v = _members.InstanceFields.GetBooleanValue(__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue(__id, this);
 			}
 			set
 			{
@@ -47,8 +45,7 @@ namespace Com.Galsazo.One.Reward
 				const string __id = "margins.F";
 				// ".F" is the JNI code for float. If the Java field's type changes, the lookup
 				// will fail at run time, not at compile time.
-				var __v = _members.InstanceFields.GetSingleValue(__id, this);
-				return __v;
+				return _members.InstanceFields.GetSingleValue(__id, this);
 			}
 			set
 			{
@@ -108,17 +105,14 @@ namespace Com.Galsazo.One.Reward
 				return;
 
 			const string __id = "()V";
-			try {
-				// Passing GetType() rather than the fixed OneReward type means a managed subclass
-				// gets its own generated Java class instead of the base Java class.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-				// SetHandle must run before FinishCreateInstance, because the finish step looks up
-				// this instance by its handle. TransferLocalRef hands the new local reference to
-				// this peer, which then owns and releases it.
-				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-			} finally {
-			}
+			// Passing GetType() rather than the fixed OneReward type means a managed subclass
+			// gets its own generated Java class instead of the base Java class.
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			// SetHandle must run before FinishCreateInstance, because the finish step looks up
+			// this instance by its handle. TransferLocalRef hands the new local reference to
+			// this peer, which then owns and releases it.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 
 		/// <summary>
@@ -150,13 +144,10 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getAppKey", "()Ljava/lang/String;", "GetGetAppKeyHandler")]
 			get {
 				const string __id = "getAppKey.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					// Takes ownership of the returned local reference and frees it after copying.
-					// A null Java string comes back as null despite the ! suppression.
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				// Takes ownership of the returned local reference and frees it after copying.
+				// A null Java string comes back as null despite the ! suppression.
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static IntPtr n_GetAppRewards (IntPtr jnienv, IntPtr native__this)
@@ -180,14 +171,11 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getAppRewards", "()Lcom/galsazo/one/reward/models/IAppRewardsModel;", "GetGetAppRewardsHandler")]
 			get {
 				const string __id = "getAppRewards.()Lcom/galsazo/one/reward/models/IAppRewardsModel;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					// GetObject reuses an existing managed wrapper for the same Java object when
-					// there is one, and otherwise creates an interface wrapper. TransferLocalRef
-					// releases the returned local reference.
-					return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IAppRewardsModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				// GetObject reuses an existing managed wrapper for the same Java object when
+				// there is one, and otherwise creates an interface wrapper. TransferLocalRef
+				// releases the returned local reference.
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IAppRewardsModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static IntPtr n_GetCurrency (IntPtr jnienv, IntPtr native__this)
@@ -209,11 +197,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getCurrency", "()Ljava/lang/String;", "GetGetCurrencyHandler")]
 			get {
 				const string __id = "getCurrency.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		/// <summary>
@@ -241,11 +226,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getCurrentTimestampOnServer", "()J", "GetGetCurrentTimestampOnServerHandler")]
 			get {
 				const string __id = "getCurrentTimestampOnServer.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 			}
 		}
 		static IntPtr n_GetExchangeRate (IntPtr jnienv, IntPtr native__this)
@@ -267,11 +248,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getExchangeRate", "()Lcom/galsazo/one/reward/models/IExchangeRateModel;", "GetGetExchangeRateHandler")]
 			get {
 				const string __id = "getExchangeRate.()Lcom/galsazo/one/reward/models/IExchangeRateModel;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IExchangeRateModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IExchangeRateModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static long n_GetExpiration (IntPtr jnienv, IntPtr native__this)
@@ -293,11 +271,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getExpiration", "()J", "GetGetExpirationHandler")]
 			get {
 				const string __id = "getExpiration.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 			}
 		}
 		/// <summary>
@@ -322,11 +296,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getIsReady", "()Z", "GetGetIsReadyHandler")]
 			get {
 				const string __id = "getIsReady.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 		static IntPtr n_GetLang (IntPtr jnienv, IntPtr native__this)
@@ -348,11 +318,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getLang", "()Ljava/lang/String;", "GetGetLangHandler")]
 			get {
 				const string __id = "getLang.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static IntPtr n_GetOneRewardResponseData (IntPtr jnienv, IntPtr native__this)
@@ -374,11 +341,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getOneRewardResponseData", "()Lcom/galsazo/one/reward/models/IOneRewardResponseModel;", "GetGetOneRewardResponseDataHandler")]
 			get {
 				const string __id = "getOneRewardResponseData.()Lcom/galsazo/one/reward/models/IOneRewardResponseModel;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IOneRewardResponseModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IOneRewardResponseModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static IntPtr n_GetOneRewardUrl (IntPtr jnienv, IntPtr native__this)
@@ -400,11 +364,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getOneRewardUrl", "()Ljava/lang/String;", "GetGetOneRewardUrlHandler")]
 			get {
 				const string __id = "getOneRewardUrl.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static int n_GetOriginalStatusId (IntPtr jnienv, IntPtr native__this)
@@ -426,11 +387,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getOriginalStatusId", "()I", "GetGetOriginalStatusIdHandler")]
 			get {
 				const string __id = "getOriginalStatusId.()I";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 		static IntPtr n_GetPlatform (IntPtr jnienv, IntPtr native__this)
@@ -452,11 +409,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getPlatform", "()Ljava/lang/String;", "GetGetPlatformHandler")]
 			get {
 				const string __id = "getPlatform.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		/// <summary>
@@ -481,11 +435,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getRewardCreditsPromotionMultiplierSum", "()F", "GetGetRewardCreditsPromotionMultiplierSumHandler")]
 			get {
 				const string __id = "getRewardCreditsPromotionMultiplierSum.()F";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 		/// <summary>
@@ -511,11 +461,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getServerClientTimeDiff", "()J", "GetGetServerClientTimeDiffHandler")]
 			get {
 				const string __id = "getServerClientTimeDiff.()J";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 			}
 		}
 		static IntPtr n_GetSessionId (IntPtr jnienv, IntPtr native__this)
@@ -537,11 +483,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getSessionId", "()Ljava/lang/String;", "GetGetSessionIdHandler")]
 			get {
 				const string __id = "getSessionId.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static bool n_GetStatusBoostActive (IntPtr jnienv, IntPtr native__this)
@@ -563,11 +506,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getStatusBoostActive", "()Z", "GetGetStatusBoostActiveHandler")]
 			get {
 				const string __id = "getStatusBoostActive.()Z";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 		static int n_GetStatusBoostFactorSum (IntPtr jnienv, IntPtr native__this)
@@ -589,11 +528,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getStatusBoostFactorSum", "()I", "GetGetStatusBoostFactorSumHandler")]
 			get {
 				const string __id = "getStatusBoostFactorSum.()I";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 		static int n_GetStatusId (IntPtr jnienv, IntPtr native__this)
@@ -615,11 +550,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getStatusId", "()I", "GetGetStatusIdHandler")]
 			get {
 				const string __id = "getStatusId.()I";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 		static float n_GetStatusPointsPromotionMultiplierSum (IntPtr jnienv, IntPtr native__this)
@@ -641,11 +572,7 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getStatusPointsPromotionMultiplierSum", "()F", "GetGetStatusPointsPromotionMultiplierSumHandler")]
 			get {
 				const string __id = "getStatusPointsPromotionMultiplierSum.()F";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 		static IntPtr n_GetTotalRewardsResponseData (IntPtr jnienv, IntPtr native__this)
@@ -669,11 +596,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getTotalRewardsResponseData", "()Lcom/galsazo/one/reward/models/TotalRewardsResponseModel;", "GetGetTotalRewardsResponseDataHandler")]
 			get {
 				const string __id = "getTotalRewardsResponseData.()Lcom/galsazo/one/reward/models/TotalRewardsResponseModel;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.TotalRewardsResponseModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.TotalRewardsResponseModel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static IntPtr n_GetUserId (IntPtr jnienv, IntPtr native__this)
@@ -695,11 +619,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getUserId", "()Ljava/lang/String;", "GetGetUserIdHandler")]
 			get {
 				const string __id = "getUserId.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		static IntPtr n_GetVersion (IntPtr jnienv, IntPtr native__this)
@@ -721,11 +642,8 @@ namespace Com.Galsazo.One.Reward
 			[Register ("getVersion", "()Ljava/lang/String;", "GetGetVersionHandler")]
 			get {
 				const string __id = "getVersion.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				} finally {
-				}
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 		/// <summary>
@@ -751,12 +669,9 @@ namespace Com.Galsazo.One.Reward
 		public virtual unsafe void CheckForStatusChange ()
 		{
 			const string __id = "checkForStatusChange.()V";
-			try {
-				// A virtual JNI call, so a Java-side override in a subclass of the Java class is
-				// the one that runs.
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
-			} finally {
-			}
+			// A virtual JNI call, so a Java-side override in a subclass of the Java class is
+			// the one that runs.
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 		static void n_ClosePopup (IntPtr jnienv, IntPtr native__this)
 		{
@@ -777,10 +692,7 @@ namespace Com.Galsazo.One.Reward
 		public virtual unsafe void ClosePopup ()
 		{
 			const string __id = "closePopup.()V";
-			try {
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
-			} finally {
-			}
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 		/// <summary>
 		/// Called from Java when a managed subclass overrides Init. The Java string handles belong
@@ -885,7 +797,7 @@ namespace Com.Galsazo.One.Reward
 				__args [0] = new JniArgumentValue (native_name);
 				// A null JSONObject goes over as a null Java reference instead of throwing, so the
 				// Java side must handle a missing extraParams.
-				__args [1] = new JniArgumentValue (extraParams == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraParams).Handle);
+				__args [1] = new JniArgumentValue (extraParams == null ? IntPtr.Zero : extraParams.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
@@ -925,7 +837,7 @@ namespace Com.Galsazo.One.Reward
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null activity is passed to Java as null. Whether the popup can open without a
 				// parent depends on the Java implementation.
-				__args [0] = new JniArgumentValue (parentActivity == null ? IntPtr.Zero : ((global::Java.Lang.Object) parentActivity).Handle);
+				__args [0] = new JniArgumentValue (parentActivity == null ? IntPtr.Zero : parentActivity.Handle);
 				__args [1] = new JniArgumentValue (native_deeplink);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -954,13 +866,10 @@ namespace Com.Galsazo.One.Reward
 		public virtual unsafe void RetrieveOneRewardData ()
 		{
 			const string __id = "retrieveOneRewardData.()V";
-			try {
-				// Only starts the Java retrieval. When and how results reach OneRewardResponseData
-				// is decided by the Java library, so reading it straight after this call may
-				// return older data.
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
-			} finally {
-			}
+			// Only starts the Java retrieval. When and how results reach OneRewardResponseData
+			// is decided by the Java library, so reading it straight after this call may
+			// return older data.
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 		static void n_RetrieveTotalRewardsData (IntPtr jnienv, IntPtr native__this)
 		{
@@ -981,12 +890,9 @@ namespace Com.Galsazo.One.Reward
 		public virtual unsafe void RetrieveTotalRewardsData ()
 		{
 			const string __id = "retrieveTotalRewardsData.()V";
-			try {
-				// Same pattern as RetrieveOneRewardData. TotalRewardsResponseData reflects
-				// whatever the Java side has stored at the time it is read.
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
-			} finally {
-			}
+			// Same pattern as RetrieveOneRewardData. TotalRewardsResponseData reflects
+			// whatever the Java side has stored at the time it is read.
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
 	}

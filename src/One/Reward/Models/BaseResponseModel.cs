@@ -62,8 +62,7 @@ namespace Com.Galsazo.One.Reward.Models {
 			var __this = global::Java.Lang.Object.GetObject<Com.Galsazo.One.Reward.Models.BaseResponseModel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var response = global::Java.Lang.Object.GetObject<Org.Json.JSONObject> (native_response, JniHandleOwnership.DoNotTransfer);
 			string fieldName = global::Android.Runtime.JNIEnv.GetString (native_fieldName, JniHandleOwnership.DoNotTransfer);
-			float __ret = __this.GetFloatValue (response, fieldName);
-			return __ret;
+			return __this.GetFloatValue (response, fieldName);
 		}
 #pragma warning restore 0169
 
@@ -78,12 +77,11 @@ namespace Com.Galsazo.One.Reward.Models {
 			IntPtr native_fieldName = global::Android.Runtime.JNIEnv.NewString (fieldName);
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((response == null) ? IntPtr.Zero : ((global::Java.Lang.Object) response).Handle);
+				__args [0] = new JniArgumentValue ((response == null) ? IntPtr.Zero : response.Handle);
 				__args [1] = new JniArgumentValue (native_fieldName);
 				// Returns the Java float as is; what a missing or non-numeric field gives is left
 				// to the Java side.
-				var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, __args);
 			} finally {
 				// Frees the name reference and keeps the response alive even when the Java call
 				// throws.
@@ -108,8 +106,7 @@ namespace Com.Galsazo.One.Reward.Models {
 			string fieldName = global::Android.Runtime.JNIEnv.GetString (native_fieldName, JniHandleOwnership.DoNotTransfer);
 			// The managed result becomes a new Java string that Java owns; a null result gives a
 			// null reference.
-			IntPtr __ret = JNIEnv.NewString (__this.GetMandatoryString (response, fieldName));
-			return __ret;
+			return JNIEnv.NewString (__this.GetMandatoryString (response, fieldName));
 		}
 #pragma warning restore 0169
 
@@ -123,7 +120,7 @@ namespace Com.Galsazo.One.Reward.Models {
 			IntPtr native_fieldName = global::Android.Runtime.JNIEnv.NewString (fieldName);
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((response == null) ? IntPtr.Zero : ((global::Java.Lang.Object) response).Handle);
+				__args [0] = new JniArgumentValue ((response == null) ? IntPtr.Zero : response.Handle);
 				__args [1] = new JniArgumentValue (native_fieldName);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// A null Java string comes back as a null C# string; the local result reference is

@@ -14,8 +14,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				const string __id = "value.Z";
 				// Read from the Java field on each access, so a value Java set during a call is seen.
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "value.Z";

@@ -84,7 +84,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getLevelUpStatusPoints == IntPtr.Zero)
 					id_getLevelUpStatusPoints = JNIEnv.GetMethodID (class_ref, "getLevelUpStatusPoints", "()J");
-				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getLevelUpStatusPoints);
+				return JNIEnv.CallLongMethod (Handle, id_getLevelUpStatusPoints);
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getStatusPointsPerLevelUp == IntPtr.Zero)
 					id_getStatusPointsPerLevelUp = JNIEnv.GetMethodID (class_ref, "getStatusPointsPerLevelUp", "()J");
-				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getStatusPointsPerLevelUp);
+				return JNIEnv.CallLongMethod (Handle, id_getStatusPointsPerLevelUp);
 			}
 		}
 	}

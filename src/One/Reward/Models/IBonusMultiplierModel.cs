@@ -97,7 +97,7 @@ namespace Com.Galsazo.One.Reward.Models
 				id_getBaseRateForPrice_F = JNIEnv.GetMethodID (class_ref, "getBaseRateForPrice", "(F)Ljava/lang/Float;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getBaseRateForPrice_F, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (JNIEnv.CallObjectMethod (Handle, id_getBaseRateForPrice_F, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		IntPtr id_getValueForPrice_F;
@@ -107,7 +107,7 @@ namespace Com.Galsazo.One.Reward.Models
 				id_getValueForPrice_F = JNIEnv.GetMethodID (class_ref, "getValueForPrice", "(F)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getValueForPrice_F, __args);
+			return JNIEnv.CallIntMethod (Handle, id_getValueForPrice_F, __args);
 		}
 
 		IntPtr id_getBonusMultiplier;
@@ -115,7 +115,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getBonusMultiplier == IntPtr.Zero)
 					id_getBonusMultiplier = JNIEnv.GetMethodID (class_ref, "getBonusMultiplier", "()F");
-				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getBonusMultiplier);
+				return JNIEnv.CallFloatMethod (Handle, id_getBonusMultiplier);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getRates == IntPtr.Zero)
 					id_getRates = JNIEnv.GetMethodID (class_ref, "getRates", "()Ljava/util/ArrayList;");
-				return global::Android.Runtime.JavaList<global::Com.Galsazo.One.Reward.Models.IPricePointModel>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRates), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Galsazo.One.Reward.Models.IPricePointModel>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRates), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

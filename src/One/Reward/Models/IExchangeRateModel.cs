@@ -125,7 +125,7 @@ namespace Com.Galsazo.One.Reward.Models
 				id_getRewardCreditsForAmount_F = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(F)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCreditsForAmount_F, __args);
+			return JNIEnv.CallIntMethod (Handle, id_getRewardCreditsForAmount_F, __args);
 		}
 
 		IntPtr id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_;
@@ -135,8 +135,8 @@ namespace Com.Galsazo.One.Reward.Models
 				id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_ = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(FLcom/galsazo/one/reward/models/BoolWrapper;)I");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			var __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_, __args);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+			var __ret = JNIEnv.CallIntMethod (Handle, id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_, __args);
 			GC.KeepAlive (p1);
 			return __ret;
 		}
@@ -148,7 +148,7 @@ namespace Com.Galsazo.One.Reward.Models
 				id_getStatusPointsForAmount_F = JNIEnv.GetMethodID (class_ref, "getStatusPointsForAmount", "(F)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getStatusPointsForAmount_F, __args);
+			return JNIEnv.CallIntMethod (Handle, id_getStatusPointsForAmount_F, __args);
 		}
 
 		IntPtr id_getCurrency;
@@ -156,7 +156,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getCurrency == IntPtr.Zero)
 					id_getCurrency = JNIEnv.GetMethodID (class_ref, "getCurrency", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurrency), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCurrency), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getExpiration == IntPtr.Zero)
 					id_getExpiration = JNIEnv.GetMethodID (class_ref, "getExpiration", "()J");
-				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getExpiration);
+				return JNIEnv.CallLongMethod (Handle, id_getExpiration);
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_isExchangeRateExpired == IntPtr.Zero)
 					id_isExchangeRateExpired = JNIEnv.GetMethodID (class_ref, "isExchangeRateExpired", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExchangeRateExpired);
+				return JNIEnv.CallBooleanMethod (Handle, id_isExchangeRateExpired);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_isExpired == IntPtr.Zero)
 					id_isExpired = JNIEnv.GetMethodID (class_ref, "isExpired", "()Z");
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExpired);
+				return JNIEnv.CallBooleanMethod (Handle, id_isExpired);
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getRewardCredits == IntPtr.Zero)
 					id_getRewardCredits = JNIEnv.GetMethodID (class_ref, "getRewardCredits", "()Lcom/galsazo/one/reward/models/IBonusMultiplierModel;");
-				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCredits), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel> (JNIEnv.CallObjectMethod (Handle, id_getRewardCredits), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getStatusPoints == IntPtr.Zero)
 					id_getStatusPoints = JNIEnv.GetMethodID (class_ref, "getStatusPoints", "()Lcom/galsazo/one/reward/models/IBonusMultiplierModel;");
-				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStatusPoints), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IBonusMultiplierModel> (JNIEnv.CallObjectMethod (Handle, id_getStatusPoints), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -128,7 +128,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getCdnWebsiteUrl == IntPtr.Zero)
 					id_getCdnWebsiteUrl = JNIEnv.GetMethodID (class_ref, "getCdnWebsiteUrl", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCdnWebsiteUrl), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCdnWebsiteUrl), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getNewUserStatusPoints == IntPtr.Zero)
 					id_getNewUserStatusPoints = JNIEnv.GetMethodID (class_ref, "getNewUserStatusPoints", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getNewUserStatusPoints);
+				return JNIEnv.CallIntMethod (Handle, id_getNewUserStatusPoints);
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getRetryBackoff == IntPtr.Zero)
 					id_getRetryBackoff = JNIEnv.GetMethodID (class_ref, "getRetryBackoff", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRetryBackoff);
+				return JNIEnv.CallIntMethod (Handle, id_getRetryBackoff);
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getRewardCreditsCap == IntPtr.Zero)
 					id_getRewardCreditsCap = JNIEnv.GetMethodID (class_ref, "getRewardCreditsCap", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getRewardCreditsCap);
+				return JNIEnv.CallIntMethod (Handle, id_getRewardCreditsCap);
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getStatusChangeRetryCount == IntPtr.Zero)
 					id_getStatusChangeRetryCount = JNIEnv.GetMethodID (class_ref, "getStatusChangeRetryCount", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getStatusChangeRetryCount);
+				return JNIEnv.CallIntMethod (Handle, id_getStatusChangeRetryCount);
 			}
 		}
 
@@ -173,7 +173,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getStatuses == IntPtr.Zero)
 					id_getStatuses = JNIEnv.GetMethodID (class_ref, "getStatuses", "()Ljava/util/List;");
-				return global::Android.Runtime.JavaList<global::Com.Galsazo.One.Reward.Models.IStatusBracketModel>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getStatuses), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Galsazo.One.Reward.Models.IStatusBracketModel>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getStatuses), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getTrApiKey == IntPtr.Zero)
 					id_getTrApiKey = JNIEnv.GetMethodID (class_ref, "getTrApiKey", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTrApiKey), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTrApiKey), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getTrUrl == IntPtr.Zero)
 					id_getTrUrl = JNIEnv.GetMethodID (class_ref, "getTrUrl", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTrUrl), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTrUrl), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getTrVersion == IntPtr.Zero)
 					id_getTrVersion = JNIEnv.GetMethodID (class_ref, "getTrVersion", "()Ljava/lang/String;");
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTrVersion), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTrVersion), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -76,7 +76,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getConfig == IntPtr.Zero)
 					id_getConfig = JNIEnv.GetMethodID (class_ref, "getConfig", "()Lcom/galsazo/one/reward/models/IOneRewardConfigModel;");
-				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IOneRewardConfigModel> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getConfig), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Galsazo.One.Reward.Models.IOneRewardConfigModel> (JNIEnv.CallObjectMethod (Handle, id_getConfig), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -82,7 +82,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getPrice == IntPtr.Zero)
 					id_getPrice = JNIEnv.GetMethodID (class_ref, "getPrice", "()F");
-				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getPrice);
+				return JNIEnv.CallFloatMethod (Handle, id_getPrice);
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getRate == IntPtr.Zero)
 					id_getRate = JNIEnv.GetMethodID (class_ref, "getRate", "()F");
-				return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getRate);
+				return JNIEnv.CallFloatMethod (Handle, id_getRate);
 			}
 		}
 	}

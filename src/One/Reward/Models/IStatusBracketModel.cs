@@ -82,7 +82,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getMinStatusPoints == IntPtr.Zero)
 					id_getMinStatusPoints = JNIEnv.GetMethodID (class_ref, "getMinStatusPoints", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getMinStatusPoints);
+				return JNIEnv.CallIntMethod (Handle, id_getMinStatusPoints);
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Com.Galsazo.One.Reward.Models
 			get {
 				if (id_getStatusId == IntPtr.Zero)
 					id_getStatusId = JNIEnv.GetMethodID (class_ref, "getStatusId", "()I");
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getStatusId);
+				return JNIEnv.CallIntMethod (Handle, id_getStatusId);
 			}
 		}
 	}

@@ -59,10 +59,10 @@ namespace Com.Galsazo.One.Reward.Popup {
 			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// A null bundle is sent as a null Java reference; any null check is left to the Java
 			// constructor.
-			__args [0] = new JniArgumentValue ((bundle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bundle).Handle);
+			__args [0] = new JniArgumentValue ((bundle == null) ? IntPtr.Zero : bundle.Handle);
 			// Construction is split into start and finish so a managed subclass gets its own Java
 			// type rather than PopupConfig.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			// The new object arrives as a local reference; TransferLocalRef lets the wrapper turn
 			// it into its own reference and free the local one.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -112,7 +112,7 @@ namespace Com.Galsazo.One.Reward.Popup {
 				__args [10] = new JniArgumentValue (statusId);
 				__args [11] = new JniArgumentValue (sdkId);
 				__args [12] = new JniArgumentValue (native_lang);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
@@ -143,8 +143,8 @@ namespace Com.Galsazo.One.Reward.Popup {
 
 			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// A null JSON object is passed through as a null Java reference.
-			__args [0] = new JniArgumentValue ((@params == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @params).Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			__args [0] = new JniArgumentValue ((@params == null) ? IntPtr.Zero : @params.Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			// Keeps the JSON object alive until Java has read it.
@@ -356,12 +356,8 @@ namespace Com.Galsazo.One.Reward.Popup {
 			get {
 				const string __id = "getMargins.()F";
 			
-				try {
-					// Single means the Java float; the empty finally has no resources to release.
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				// Single means the Java float.
+				return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 			}
 		}
 
@@ -416,12 +412,8 @@ namespace Com.Galsazo.One.Reward.Popup {
 			get {
 				const string __id = "getSdkId.()I";
 			
-				try {
-					// Int32 matches the Java int return of getSdkId.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				// Int32 matches the Java int return of getSdkId.
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -448,11 +440,7 @@ namespace Com.Galsazo.One.Reward.Popup {
 			get {
 				const string __id = "getSdkVersion.()I";
 			
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -507,11 +495,7 @@ namespace Com.Galsazo.One.Reward.Popup {
 			get {
 				const string __id = "getStatusId.()I";
 			
-				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
-				} finally {
-				}
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -616,8 +600,7 @@ namespace Com.Galsazo.One.Reward.Popup {
 			// Java still owns the bundle reference, so DoNotTransfer keeps the wrapper from
 			// freeing it.
 			var bundle = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_bundle, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ToBundle (bundle));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ToBundle (bundle));
 		}
 #pragma warning restore 0169
 
@@ -630,7 +613,7 @@ namespace Com.Galsazo.One.Reward.Popup {
 			var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// The passed bundle may be null; whether Java then makes a new bundle or fills the
 			// given one is decided on the Java side.
-			__args [0] = new JniArgumentValue ((bundle == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bundle).Handle);
+			__args [0] = new JniArgumentValue ((bundle == null) ? IntPtr.Zero : bundle.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			var __r = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			// Keeps the bundle argument alive past the Java call that used its handle.
