@@ -10,11 +10,11 @@ namespace Com.Galsazo.One.Reward.Models
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getBaseRateForPrice' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
 		[global::Android.Runtime.Register ("getBaseRateForPrice", "(F)Ljava/lang/Float;", "GetGetBaseRateForPrice_FHandler:Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker, OneReward.Android.Bindings")]
-		global::Java.Lang.Float GetBaseRateForPrice (float p0);
+		global::Java.Lang.Float GetBaseRateForPrice (float price);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getValueForPrice' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
 		[global::Android.Runtime.Register ("getValueForPrice", "(F)I", "GetGetValueForPrice_FHandler:Com.Galsazo.One.Reward.Models.IBonusMultiplierModelInvoker, OneReward.Android.Bindings")]
-		int GetValueForPrice (float p0);
+		int GetValueForPrice (float price);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IBonusMultiplierModel']/method[@name='getBonusMultiplier' and count(parameter)=0]"
 		float BonusMultiplier {
@@ -91,22 +91,22 @@ namespace Com.Galsazo.One.Reward.Models
 		}
 
 		IntPtr id_getBaseRateForPrice_F;
-		public unsafe global::Java.Lang.Float GetBaseRateForPrice (float p0)
+		public unsafe global::Java.Lang.Float GetBaseRateForPrice (float price)
 		{
 			if (id_getBaseRateForPrice_F == IntPtr.Zero)
 				id_getBaseRateForPrice_F = JNIEnv.GetMethodID (class_ref, "getBaseRateForPrice", "(F)Ljava/lang/Float;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (price);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (JNIEnv.CallObjectMethod (Handle, id_getBaseRateForPrice_F, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		IntPtr id_getValueForPrice_F;
-		public unsafe int GetValueForPrice (float p0)
+		public unsafe int GetValueForPrice (float price)
 		{
 			if (id_getValueForPrice_F == IntPtr.Zero)
 				id_getValueForPrice_F = JNIEnv.GetMethodID (class_ref, "getValueForPrice", "(F)I");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (price);
 			return JNIEnv.CallIntMethod (Handle, id_getValueForPrice_F, __args);
 		}
 

@@ -10,15 +10,15 @@ namespace Com.Galsazo.One.Reward.Models
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getRewardCreditsForAmount' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
 		[global::Android.Runtime.Register ("getRewardCreditsForAmount", "(F)I", "GetGetRewardCreditsForAmount_FHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
-		int GetRewardCreditsForAmount (float p0);
+		int GetRewardCreditsForAmount (float amount);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getRewardCreditsForAmount' and count(parameter)=2 and parameter[1][@type='java.lang.Float'] and parameter[2][@type='com.galsazo.one.reward.models.BoolWrapper']]"
 		[global::Android.Runtime.Register ("getRewardCreditsForAmount", "(FLcom/galsazo/one/reward/models/BoolWrapper;)I", "GetGetRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_Handler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
-		int GetRewardCreditsForAmount (float p0, global::Com.Galsazo.One.Reward.Models.BoolWrapper p1);
+		int GetRewardCreditsForAmount (float amount, global::Com.Galsazo.One.Reward.Models.BoolWrapper capped);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getStatusPointsForAmount' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
 		[global::Android.Runtime.Register ("getStatusPointsForAmount", "(F)I", "GetGetStatusPointsForAmount_FHandler:Com.Galsazo.One.Reward.Models.IExchangeRateModelInvoker, OneReward.Android.Bindings")]
-		int GetStatusPointsForAmount (float p0);
+		int GetStatusPointsForAmount (float amount);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsazo.one.reward.models']/class[@name='IExchangeRateModel']/method[@name='getCurrency' and count(parameter)=0]"
 		string Currency {
@@ -119,35 +119,35 @@ namespace Com.Galsazo.One.Reward.Models
 		}
 
 		IntPtr id_getRewardCreditsForAmount_F;
-		public unsafe int GetRewardCreditsForAmount (float p0)
+		public unsafe int GetRewardCreditsForAmount (float amount)
 		{
 			if (id_getRewardCreditsForAmount_F == IntPtr.Zero)
 				id_getRewardCreditsForAmount_F = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(F)I");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (amount);
 			return JNIEnv.CallIntMethod (Handle, id_getRewardCreditsForAmount_F, __args);
 		}
 
 		IntPtr id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_;
-		public unsafe int GetRewardCreditsForAmount (float p0, global::Com.Galsazo.One.Reward.Models.BoolWrapper p1)
+		public unsafe int GetRewardCreditsForAmount (float amount, global::Com.Galsazo.One.Reward.Models.BoolWrapper capped)
 		{
 			if (id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_ == IntPtr.Zero)
 				id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_ = JNIEnv.GetMethodID (class_ref, "getRewardCreditsForAmount", "(FLcom/galsazo/one/reward/models/BoolWrapper;)I");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+			__args [0] = new JValue (amount);
+			__args [1] = new JValue ((capped == null) ? IntPtr.Zero : capped.Handle);
 			var __ret = JNIEnv.CallIntMethod (Handle, id_getRewardCreditsForAmount_FLcom_galsazo_one_reward_models_BoolWrapper_, __args);
-			GC.KeepAlive (p1);
+			GC.KeepAlive (capped);
 			return __ret;
 		}
 
 		IntPtr id_getStatusPointsForAmount_F;
-		public unsafe int GetStatusPointsForAmount (float p0)
+		public unsafe int GetStatusPointsForAmount (float amount)
 		{
 			if (id_getStatusPointsForAmount_F == IntPtr.Zero)
 				id_getStatusPointsForAmount_F = JNIEnv.GetMethodID (class_ref, "getStatusPointsForAmount", "(F)I");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (amount);
 			return JNIEnv.CallIntMethod (Handle, id_getStatusPointsForAmount_F, __args);
 		}
 
